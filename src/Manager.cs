@@ -1,0 +1,815 @@
+using System;
+using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace RechargeCard
+{
+    /// <summary>
+    /// 充值卡管理系统【管理系统】
+    /// </summary>
+    public partial class Manager : Form
+    {
+        #region 系统管理
+        /// <summary>
+        /// Every handler in this form first sets the visible panels from SystemState.reg. When reg
+        /// is 0, the tabs and the logout button are hidden and panelReg is shown. When reg is 1,
+        /// the tabs and logout are shown and panelReg is hidden. Any other value shows all three.
+        /// The page load still runs in every state.
+        /// </summary>
+        private void labelMemNext_Click(object sender, EventArgs e)
+        {
+            switch (SystemState.reg)
+            {
+                case 0:
+                    tabControlLoginOK.Visible = false;
+                    groupBoxLogin.Visible = false;
+                    panelReg.Visible = true;
+                    buttonLoginOut.Visible = false;
+                    break;
+                case 1:
+                    tabControlLoginOK.Visible = true;
+                    groupBoxLogin.Visible = false;
+                    panelReg.Visible = false;
+                    buttonLoginOut.Visible = true;
+                    // SetChildIndex 0 moves the logout button to the front of the z-order so other
+                    // controls on the form do not cover it.
+                    this.Controls.SetChildIndex(buttonLoginOut, 0);
+                    break;
+                default:
+                    tabControlLoginOK.Visible = true;
+                    groupBoxLogin.Visible = false;
+                    panelReg.Visible = true;
+                    buttonLoginOut.Visible = true;
+                    this.Controls.SetChildIndex(buttonLoginOut, 0);
+                    break;
+            }
+
+            // The member list's next label calls pageMemberList(2, 1) and the end label calls (3,
+            // 1). After a deletion the list is reloaded with (0, 1).
+            bds.pageMemberList(2, 1);
+        }
+
+        private void labelMemEnd_Click(object sender, EventArgs e)
+        {
+            switch (SystemState.reg)
+            {
+                case 0:
+                    tabControlLoginOK.Visible = false;
+                    groupBoxLogin.Visible = false;
+                    panelReg.Visible = true;
+                    buttonLoginOut.Visible = false;
+                    break;
+                case 1:
+                    tabControlLoginOK.Visible = true;
+                    groupBoxLogin.Visible = false;
+                    panelReg.Visible = false;
+                    buttonLoginOut.Visible = true;
+                    this.Controls.SetChildIndex(buttonLoginOut, 0);
+                    break;
+                default:
+                    tabControlLoginOK.Visible = true;
+                    groupBoxLogin.Visible = false;
+                    panelReg.Visible = true;
+                    buttonLoginOut.Visible = true;
+                    this.Controls.SetChildIndex(buttonLoginOut, 0);
+                    break;
+            }
+
+            bds.pageMemberList(3, 1);
+        }
+
+        /// <summary>
+        /// Handles clicks on the member grid's "memberEdit" and "memberDel" button columns. Clicks
+        /// on any other column change nothing, though the phone number is still read first.
+        /// </summary>
+        private void dataGridViewMember_CellContentClick(object sender, DataGridViewCellEventArgs e)
+        {
+            DataGridView dgv = dataGridViewMember;
+            // The row comes from the first selected cell, not from e.RowIndex. The phone number is
+            // read before the column is checked, so every cell click needs a selected row with a
+            // non-null 手机号 value.
+            var rowIndex = dgv.SelectedCells[0].RowIndex;
+            var mPhone = dgv.Rows[rowIndex].Cells["手机号"].Value.ToString().Trim();
+            if (dgv.Columns[e.ColumnIndex].Name == "memberEdit")
+            {
+                // When reg is 0 the edit page is never opened. Only states 1 and above load the
+                // member into the edit form and switch to the system tab.
+                switch (SystemState.reg)
+                {
+                    case 0:
+                        tabControlLoginOK.Visible = false;
+                        groupBoxLogin.Visible = false;
+                        panelReg.Visible = true;
+                        buttonLoginOut.Visible = false;
+                        break;
+                    case 1:
+                        tabControlLoginOK.Visible = true;
+                        groupBoxLogin.Visible = false;
+                        panelReg.Visible = false;
+                        buttonLoginOut.Visible = true;
+                        this.Controls.SetChildIndex(buttonLoginOut, 0);
+                        // The edit form is filled before the tab is selected, so the tab shows the
+                        // chosen member as soon as it appears.
+                        bds.pageSystemMemberEdit(mPhone);
+                        tabControlLoginOK.SelectedTab = tabPageSystem;
+                        break;
+                    default:
+                        tabControlLoginOK.Visible = true;
+                        groupBoxLogin.Visible = false;
+                        panelReg.Visible = true;
+                        buttonLoginOut.Visible = true;
+                        this.Controls.SetChildIndex(buttonLoginOut, 0);
+                        bds.pageSystemMemberEdit(mPhone);
+                        tabControlLoginOK.SelectedTab = tabPageSystem;
+                        break;
+                }
+            }
+            else if (dgv.Columns[e.ColumnIndex].Name == "memberDel")
+            {
+                // The user confirms before the rank is checked, so a user without rights still
+                // sees this prompt and then gets the permission message.
+                if (MessageBox.Show("确认删除手机号" + dgv.Rows[rowIndex].Cells["手机号"].Value.ToString().Trim() + "的客户吗？", "提示", MessageBoxButtons.OKCancel) == DialogResult.OK)
+                {
+                    // Only an exact match of the rank string "超级管理员" may delete. Any other rank,
+                    // including one with extra spaces, is refused.
+                    if (SystemState.adminRank == "超级管理员")
+                    {
+                        // Single quotes are doubled so a phone number containing ' stays inside
+                        // the SQL string literal. For example, a'b becomes 'a''b'.
+                        var sql = "select * from Member where Phone='" + mPhone.Replace("'", "''") + "';";
+                        DataSet ds = DataAccess.Query(sql);
+                        // Deletion goes ahead only when exactly one member has this phone. No
+                        // match or several matches end with a message and nothing is deleted.
+                        switch (ds.Tables[0].Rows.Count)
+                        {
+                            case 0:
+                                ds.Dispose();
+                                ds.Clear();
+                                MessageBox.Show("找不到客户！");
+                                break;
+                            case 1:
+                                // These values are read before the delete because the row no
+                                // longer exists afterwards. The log entry below is built from
+                                // them.
+                                var mId = ds.Tables[0].Rows[0]["ID"].ToString();
+                                var mCard = ds.Tables[0].Rows[0]["Card"].ToString();
+                                var mIsName = ds.Tables[0].Rows[0]["IsName"].ToString();
+                                var mSex = ds.Tables[0].Rows[0]["Sex"].ToString();
+                                // The formatted amounts from ConfigHelper.moneys are only used in
+                                // the log text. The zero-balance test below uses the raw Balance
+                                // value.
+                                var mIsBalance = ConfigHelper.moneys(ds.Tables[0].Rows[0]["Balance"].ToString());
+                                var mIsMoney = ConfigHelper.moneys(ds.Tables[0].Rows[0]["Recharge"].ToString());
+                                var mIsSpend = ConfigHelper.moneys(ds.Tables[0].Rows[0]["Buy"].ToString());
+
+                                if (Convert.ToDouble(ds.Tables[0].Rows[0]["Balance"].ToString()) > 0)
+                                {
+                                    ds.Dispose();
+                                    ds.Clear();
+                                    MessageBox.Show("客户余额大于零，不能删除！");
+                                    return;
+                                }
+
+                                // The delete uses the primary ID found by the phone lookup, not
+                                // the phone itself, so only the single checked row is targeted.
+                                var del = "delete from Member where ID='" + mId.Replace("'", "''") + "';";
+                                var data = DataAccess.ExecuteSql(del);
+                                // The affected-row count decides success. Zero rows, for example
+                                // if the member was removed between the lookup and the delete,
+                                // gives the unknown-error message and writes no log.
+                                if (data > 0)
+                                {
+                                    switch (SystemState.reg)
+                                    {
+                                        case 0:
+                                            tabControlLoginOK.Visible = false;
+                                            groupBoxLogin.Visible = false;
+                                            panelReg.Visible = true;
+                                            buttonLoginOut.Visible = false;
+                                            break;
+                                        case 1:
+                                            tabControlLoginOK.Visible = true;
+                                            groupBoxLogin.Visible = false;
+                                            panelReg.Visible = false;
+                                            buttonLoginOut.Visible = true;
+                                            this.Controls.SetChildIndex(buttonLoginOut, 0);
+                                            break;
+                                        default:
+                                            tabControlLoginOK.Visible = true;
+                                            groupBoxLogin.Visible = false;
+                                            panelReg.Visible = true;
+                                            buttonLoginOut.Visible = true;
+                                            this.Controls.SetChildIndex(buttonLoginOut, 0);
+                                            break;
+                                    }
+
+                                    // Every add, search and edit field is cleared so none of them
+                                    // still shows the deleted member.
+                                    textBoxSysMemAddName.Text = string.Empty;
+                                    comboBoxSysMemAddSex.SelectedIndex = comboBoxSysMemAddSex.Items.IndexOf(string.Empty);
+                                    textBoxSysMemAddPhone.Text = string.Empty;
+                                    textBoxSysMemAddCard.Text = string.Empty;
+                                    textBoxSysMemScPhone.Text = string.Empty;
+                                    labelSysMemEdtId.Text = string.Empty;
+                                    labelSysMemEdtBalance.Text = string.Empty;
+                                    labelSysMemEdtRecharge.Text = string.Empty;
+                                    labelSysMemEdtBuy.Text = string.Empty;
+                                    labelSysMemEdtAdd.Text = string.Empty;
+                                    labelSysMemEdtEdit.Text = string.Empty;
+                                    labelSysMemEdtIsName.Text = string.Empty;
+                                    labelSysMemEdtIsCard.Text = string.Empty;
+                                    labelSysMemEdtIsSex.Text = string.Empty;
+                                    labelSysMemEdtIsPhone.Text = string.Empty;
+                                    textBoxSysMemEdtName.Text = string.Empty;
+                                    comboBoxSysMemEdtSex.SelectedIndex = comboBoxSysMemEdtSex.Items.IndexOf(string.Empty);
+                                    textBoxSysMemEdtCard.Text = string.Empty;
+                                    textBoxSysMemEdtPhone.Text = string.Empty;
+                                    memScPhone.Text = string.Empty;
+                                    memScStart.Text = string.Empty;
+                                    memScEnd.Text = string.Empty;
+                                    // Resetting the date flag and the page to 1 before reloading
+                                    // makes the member list show the first page without any date
+                                    // filter.
+                                    memScFlag.SelectedIndex = memScFlag.Items.IndexOf("禁用日期");
+                                    memPage.Text = "1";
+                                    bds.pageMemberList(0, 1);
+
+                                    // The log is written only after a successful delete. Its time
+                                    // is DateTime.Now in the current culture's default string
+                                    // format, stored as text.
+                                    var cTime = DateTime.Now.ToString();
+                                    var details1 = "删除-ID: " + mId + ", 姓名: " + mIsName + ", 性别: " + mSex + ", 手机: " + mPhone + ", 余额: " + mIsBalance + ", 累计充值: " + mIsMoney + ", 累计消费: " + mIsSpend;
+                                    // The record ID is the current millisecond timestamp followed
+                                    // by a ConfigHelper.rdStr suffix. The suffix lets two records
+                                    // created in the same millisecond still differ.
+                                    var wMyId = ConfigHelper.GetTimeStampMilliseconds(DateTime.Now).ToString() + ConfigHelper.rdStr(7, 0);
+                                    // The class text "删除客户" contains both 客户 and 删除. The records
+                                    // grid painter checks 客户 first, so this row is coloured
+                                    // CornflowerBlue.
+                                    var wSql = "insert into Records (ID,Class,AdminID,EditID,CreateTime,Details) values"
+                                             + " ('" + wMyId + "','删除客户','" + SystemState.adminId + "','" + mId.Replace("'", "''") + "','" + cTime + "','" + details1.Replace("'", "''") + "');";
+                                    var wData = DataAccess.ExecuteSql(wSql);
+
+                                    // The record filters are cleared and the page set to 1 before
+                                    // reloading, so the new log entry can appear in an unfiltered
+                                    // first page.
+                                    rcdClass.SelectedIndex = rcdClass.Items.IndexOf(string.Empty);
+                                    rcdAdmin.Text = string.Empty;
+                                    rcdTo.SelectedIndex = rcdTo.Items.IndexOf(string.Empty);
+                                    rcdToIs.Text = string.Empty;
+                                    rcdStart.Text = string.Empty;
+                                    rcdEnd.Text = string.Empty;
+                                    rcdScFlag.SelectedIndex = rcdScFlag.Items.IndexOf("禁用日期");
+                                    rcdPage.Text = "1";
+                                    bds.pageRecords(0, 1);
+
+                                    ds.Dispose();
+                                    ds.Clear();
+                                    MessageBox.Show("删除客户成功！");
+                                    return;
+                                }
+                                else
+                                {
+                                    ds.Dispose();
+                                    ds.Clear();
+                                    MessageBox.Show("删除客户出现未知错误！");
+                                    return;
+                                }
+                            // This branch is reached when more than one member shares the phone
+                            // number.
+                            default:
+                                ds.Dispose();
+                                ds.Clear();
+                                MessageBox.Show("客户记录超出范围！");
+                                break;
+                        }
+                        // This point is reached only after the no-match and duplicate branches.
+                        // The delete branch returns earlier.
+                        ds.Dispose();
+                        ds.Clear();
+                    }
+                    else
+                    {
+                        MessageBox.Show("您没有权限！");
+                    }
+                }
+            }
+        }
+        #endregion
+
+        #region 客户账户
+        /// <summary>
+        /// Colours the Amount-side columns 3 and 4 of the accounts grid by the row's 类型 value: 充值
+        /// shows red and 消费 shows green. Any other type keeps the default colour.
+        /// </summary>
+        private void dataGridViewAccounts_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
+        {
+            // A negative row index is the header row, which has no 类型 cell.
+            if (e.RowIndex < 0)
+            {
+                return;
+            }
+            DataGridView dgv = dataGridViewAccounts;
+            DataGridViewRow row = dgv.Rows[e.RowIndex];
+
+            try
+            {
+                // The column rules go by position, so reordering the grid's columns changes which
+                // cells are coloured.
+                if (e.ColumnIndex == 3)
+                {
+                    // A null 类型 value or a missing column throws. The empty catch below turns that
+                    // into an uncoloured cell rather than a paint failure.
+                    switch (row.Cells["类型"].Value.ToString().Trim())
+                    {
+                        case "充值":
+                            e.CellStyle.ForeColor = Color.Red;
+                            break;
+                        case "消费":
+                            e.CellStyle.ForeColor = Color.Green;
+                            break;
+                    }
+                }
+
+                if (e.ColumnIndex == 4)
+                {
+                    switch (row.Cells["类型"].Value.ToString().Trim())
+                    {
+                        case "充值":
+                            e.CellStyle.ForeColor = Color.Red;
+                            break;
+                        case "消费":
+                            e.CellStyle.ForeColor = Color.Green;
+                            break;
+                    }
+                }
+            }
+            catch
+            {
+            }
+        }
+
+        /// <summary>
+        /// The accounts search and the start label both call pageAccounts(0). Previous, next and
+        /// end call it with 1, 2 and 3.
+        /// </summary>
+        private void buttonAccScBtn_Click(object sender, EventArgs e)
+        {
+            switch (SystemState.reg)
+            {
+                case 0:
+                    tabControlLoginOK.Visible = false;
+                    groupBoxLogin.Visible = false;
+                    panelReg.Visible = true;
+                    buttonLoginOut.Visible = false;
+                    break;
+                case 1:
+                    tabControlLoginOK.Visible = true;
+                    groupBoxLogin.Visible = false;
+                    panelReg.Visible = false;
+                    buttonLoginOut.Visible = true;
+                    this.Controls.SetChildIndex(buttonLoginOut, 0);
+                    break;
+                default:
+                    tabControlLoginOK.Visible = true;
+                    groupBoxLogin.Visible = false;
+                    panelReg.Visible = true;
+                    buttonLoginOut.Visible = true;
+                    this.Controls.SetChildIndex(buttonLoginOut, 0);
+                    break;
+            }
+
+            bds.pageAccounts(0);
+        }
+
+        private void labelAccStart_Click(object sender, EventArgs e)
+        {
+            switch (SystemState.reg)
+            {
+                case 0:
+                    tabControlLoginOK.Visible = false;
+                    groupBoxLogin.Visible = false;
+                    panelReg.Visible = true;
+                    buttonLoginOut.Visible = false;
+                    break;
+                case 1:
+                    tabControlLoginOK.Visible = true;
+                    groupBoxLogin.Visible = false;
+                    panelReg.Visible = false;
+                    buttonLoginOut.Visible = true;
+                    this.Controls.SetChildIndex(buttonLoginOut, 0);
+                    break;
+                default:
+                    tabControlLoginOK.Visible = true;
+                    groupBoxLogin.Visible = false;
+                    panelReg.Visible = true;
+                    buttonLoginOut.Visible = true;
+                    this.Controls.SetChildIndex(buttonLoginOut, 0);
+                    break;
+            }
+
+            bds.pageAccounts(0);
+        }
+
+        private void labelAccPrevious_Click(object sender, EventArgs e)
+        {
+            switch (SystemState.reg)
+            {
+                case 0:
+                    tabControlLoginOK.Visible = false;
+                    groupBoxLogin.Visible = false;
+                    panelReg.Visible = true;
+                    buttonLoginOut.Visible = false;
+                    break;
+                case 1:
+                    tabControlLoginOK.Visible = true;
+                    groupBoxLogin.Visible = false;
+                    panelReg.Visible = false;
+                    buttonLoginOut.Visible = true;
+                    this.Controls.SetChildIndex(buttonLoginOut, 0);
+                    break;
+                default:
+                    tabControlLoginOK.Visible = true;
+                    groupBoxLogin.Visible = false;
+                    panelReg.Visible = true;
+                    buttonLoginOut.Visible = true;
+                    this.Controls.SetChildIndex(buttonLoginOut, 0);
+                    break;
+            }
+
+            bds.pageAccounts(1);
+        }
+
+        private void labelAccNext_Click(object sender, EventArgs e)
+        {
+            switch (SystemState.reg)
+            {
+                case 0:
+                    tabControlLoginOK.Visible = false;
+                    groupBoxLogin.Visible = false;
+                    panelReg.Visible = true;
+                    buttonLoginOut.Visible = false;
+                    break;
+                case 1:
+                    tabControlLoginOK.Visible = true;
+                    groupBoxLogin.Visible = false;
+                    panelReg.Visible = false;
+                    buttonLoginOut.Visible = true;
+                    this.Controls.SetChildIndex(buttonLoginOut, 0);
+                    break;
+                default:
+                    tabControlLoginOK.Visible = true;
+                    groupBoxLogin.Visible = false;
+                    panelReg.Visible = true;
+                    buttonLoginOut.Visible = true;
+                    this.Controls.SetChildIndex(buttonLoginOut, 0);
+                    break;
+            }
+
+            bds.pageAccounts(2);
+        }
+
+        private void labelAccEnd_Click(object sender, EventArgs e)
+        {
+            switch (SystemState.reg)
+            {
+                case 0:
+                    tabControlLoginOK.Visible = false;
+                    groupBoxLogin.Visible = false;
+                    panelReg.Visible = true;
+                    buttonLoginOut.Visible = false;
+                    break;
+                case 1:
+                    tabControlLoginOK.Visible = true;
+                    groupBoxLogin.Visible = false;
+                    panelReg.Visible = false;
+                    buttonLoginOut.Visible = true;
+                    this.Controls.SetChildIndex(buttonLoginOut, 0);
+                    break;
+                default:
+                    tabControlLoginOK.Visible = true;
+                    groupBoxLogin.Visible = false;
+                    panelReg.Visible = true;
+                    buttonLoginOut.Visible = true;
+                    this.Controls.SetChildIndex(buttonLoginOut, 0);
+                    break;
+            }
+
+            bds.pageAccounts(3);
+        }
+        #endregion
+
+        #region 历史记录
+        /// <summary>
+        /// Colours columns 4 and 5 of the records grid from the 类型 text. Customer types use shades
+        /// of blue and all other types use red, coral, goldenrod or sienna.
+        /// </summary>
+        private void dataGridViewRecords_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
+        {
+            if (e.RowIndex < 0)
+            {
+                return;
+            }
+            DataGridView dgv = dataGridViewRecords;
+            DataGridViewRow row = dgv.Rows[e.RowIndex];
+
+            try
+            {
+                if (e.ColumnIndex == 4)
+                {
+                    var cl = row.Cells["类型"].Value.ToString().Trim();
+                    // The 客户 test comes first, so a customer type is never given the non-customer
+                    // colours. For example, "删除客户" falls to the last customer branch and shows
+                    // CornflowerBlue, not Goldenrod.
+                    if (cl.Contains("客户"))
+                    {
+                        // Within each group 新增 is tested before 修改. A text containing both words
+                        // therefore takes the 新增 colour.
+                        if(cl.Contains("新增"))
+                        {
+                            e.CellStyle.ForeColor = Color.Blue;
+                        }
+                        else if (cl.Contains("修改"))
+                        {
+                            e.CellStyle.ForeColor = Color.MidnightBlue;
+                        }
+                        else
+                        {
+                            e.CellStyle.ForeColor = Color.CornflowerBlue;
+                        }
+                    }
+                    else
+                    {
+                        if (cl.Contains("新增"))
+                        {
+                            e.CellStyle.ForeColor = Color.Red;
+                        }
+                        else if (cl.Contains("修改"))
+                        {
+                            e.CellStyle.ForeColor = Color.Coral;
+                        }
+                        else if (cl.Contains("删除"))
+                        {
+                            e.CellStyle.ForeColor = Color.Goldenrod;
+                        }
+                        else
+                        {
+                            // Sienna is the fallback for any non-customer type without 新增, 修改 or
+                            // 删除, including an empty string.
+                            e.CellStyle.ForeColor = Color.Sienna;
+                        }
+                    }
+                }
+
+                if (e.ColumnIndex == 5)
+                {
+                    var cl = row.Cells["类型"].Value.ToString().Trim();
+                    if (cl.Contains("客户"))
+                    {
+                        if (cl.Contains("新增"))
+                        {
+                            e.CellStyle.ForeColor = Color.Blue;
+                        }
+                        else if (cl.Contains("修改"))
+                        {
+                            e.CellStyle.ForeColor = Color.MidnightBlue;
+                        }
+                        else
+                        {
+                            e.CellStyle.ForeColor = Color.CornflowerBlue;
+                        }
+                    }
+                    else
+                    {
+                        if (cl.Contains("新增"))
+                        {
+                            e.CellStyle.ForeColor = Color.Red;
+                        }
+                        else if (cl.Contains("修改"))
+                        {
+                            e.CellStyle.ForeColor = Color.Coral;
+                        }
+                        else if (cl.Contains("删除"))
+                        {
+                            e.CellStyle.ForeColor = Color.Goldenrod;
+                        }
+                        else
+                        {
+                            e.CellStyle.ForeColor = Color.Sienna;
+                        }
+                    }
+                }
+            }
+            catch
+            {
+            }
+        }
+
+        /// <summary>
+        /// The search and first-page handlers both call pageRecords(0, 1). Previous, next and last
+        /// call it with 1, 2 and 3. The second argument is 1 in every call in this form.
+        /// </summary>
+        private void rcdScBtn_Click(object sender, EventArgs e)
+        {
+            switch (SystemState.reg)
+            {
+                case 0:
+                    tabControlLoginOK.Visible = false;
+                    groupBoxLogin.Visible = false;
+                    panelReg.Visible = true;
+                    buttonLoginOut.Visible = false;
+                    break;
+                case 1:
+                    tabControlLoginOK.Visible = true;
+                    groupBoxLogin.Visible = false;
+                    panelReg.Visible = false;
+                    buttonLoginOut.Visible = true;
+                    this.Controls.SetChildIndex(buttonLoginOut, 0);
+                    break;
+                default:
+                    tabControlLoginOK.Visible = true;
+                    groupBoxLogin.Visible = false;
+                    panelReg.Visible = true;
+                    buttonLoginOut.Visible = true;
+                    this.Controls.SetChildIndex(buttonLoginOut, 0);
+                    break;
+            }
+
+            bds.pageRecords(0, 1);
+        }
+
+        private void rcdOne_Click(object sender, EventArgs e)
+        {
+            switch (SystemState.reg)
+            {
+                case 0:
+                    tabControlLoginOK.Visible = false;
+                    groupBoxLogin.Visible = false;
+                    panelReg.Visible = true;
+                    buttonLoginOut.Visible = false;
+                    break;
+                case 1:
+                    tabControlLoginOK.Visible = true;
+                    groupBoxLogin.Visible = false;
+                    panelReg.Visible = false;
+                    buttonLoginOut.Visible = true;
+                    this.Controls.SetChildIndex(buttonLoginOut, 0);
+                    break;
+                default:
+                    tabControlLoginOK.Visible = true;
+                    groupBoxLogin.Visible = false;
+                    panelReg.Visible = true;
+                    buttonLoginOut.Visible = true;
+                    this.Controls.SetChildIndex(buttonLoginOut, 0);
+                    break;
+            }
+
+            bds.pageRecords(0, 1);
+        }
+
+        private void rcdPrevious_Click(object sender, EventArgs e)
+        {
+            switch (SystemState.reg)
+            {
+                case 0:
+                    tabControlLoginOK.Visible = false;
+                    groupBoxLogin.Visible = false;
+                    panelReg.Visible = true;
+                    buttonLoginOut.Visible = false;
+                    break;
+                case 1:
+                    tabControlLoginOK.Visible = true;
+                    groupBoxLogin.Visible = false;
+                    panelReg.Visible = false;
+                    buttonLoginOut.Visible = true;
+                    this.Controls.SetChildIndex(buttonLoginOut, 0);
+                    break;
+                default:
+                    tabControlLoginOK.Visible = true;
+                    groupBoxLogin.Visible = false;
+                    panelReg.Visible = true;
+                    buttonLoginOut.Visible = true;
+                    this.Controls.SetChildIndex(buttonLoginOut, 0);
+                    break;
+            }
+
+            bds.pageRecords(1, 1);
+        }
+
+        private void rcdNext_Click(object sender, EventArgs e)
+        {
+            switch (SystemState.reg)
+            {
+                case 0:
+                    tabControlLoginOK.Visible = false;
+                    groupBoxLogin.Visible = false;
+                    panelReg.Visible = true;
+                    buttonLoginOut.Visible = false;
+                    break;
+                case 1:
+                    tabControlLoginOK.Visible = true;
+                    groupBoxLogin.Visible = false;
+                    panelReg.Visible = false;
+                    buttonLoginOut.Visible = true;
+                    this.Controls.SetChildIndex(buttonLoginOut, 0);
+                    break;
+                default:
+                    tabControlLoginOK.Visible = true;
+                    groupBoxLogin.Visible = false;
+                    panelReg.Visible = true;
+                    buttonLoginOut.Visible = true;
+                    this.Controls.SetChildIndex(buttonLoginOut, 0);
+                    break;
+            }
+
+            bds.pageRecords(2, 1);
+        }
+
+        private void rcdOver_Click(object sender, EventArgs e)
+        {
+            switch (SystemState.reg)
+            {
+                case 0:
+                    tabControlLoginOK.Visible = false;
+                    groupBoxLogin.Visible = false;
+                    panelReg.Visible = true;
+                    buttonLoginOut.Visible = false;
+                    break;
+                case 1:
+                    tabControlLoginOK.Visible = true;
+                    groupBoxLogin.Visible = false;
+                    panelReg.Visible = false;
+                    buttonLoginOut.Visible = true;
+                    this.Controls.SetChildIndex(buttonLoginOut, 0);
+                    break;
+                default:
+                    tabControlLoginOK.Visible = true;
+                    groupBoxLogin.Visible = false;
+                    panelReg.Visible = true;
+                    buttonLoginOut.Visible = true;
+                    this.Controls.SetChildIndex(buttonLoginOut, 0);
+                    break;
+            }
+
+            bds.pageRecords(3, 1);
+        }
+
+        /// <summary>
+        /// Shows the full Details text of a history record when its rcdContent button is clicked.
+        /// The visible panels are updated before the row is read, so they change even when another
+        /// column is clicked.
+        /// </summary>
+        private void dataGridViewRecords_CellContentClick(object sender, DataGridViewCellEventArgs e)
+        {
+            switch (SystemState.reg)
+            {
+                case 0:
+                    tabControlLoginOK.Visible = false;
+                    groupBoxLogin.Visible = false;
+                    panelReg.Visible = true;
+                    buttonLoginOut.Visible = false;
+                    break;
+                case 1:
+                    tabControlLoginOK.Visible = true;
+                    groupBoxLogin.Visible = false;
+                    panelReg.Visible = false;
+                    buttonLoginOut.Visible = true;
+                    this.Controls.SetChildIndex(buttonLoginOut, 0);
+                    break;
+                default:
+                    tabControlLoginOK.Visible = true;
+                    groupBoxLogin.Visible = false;
+                    panelReg.Visible = true;
+                    buttonLoginOut.Visible = true;
+                    this.Controls.SetChildIndex(buttonLoginOut, 0);
+                    break;
+            }
+
+            DataGridView dgv = dataGridViewRecords;
+            // As in the member grid, the row comes from the first selected cell, and its ID cell
+            // must be non-null even when the click is not on rcdContent.
+            var rowIndex = dgv.SelectedCells[0].RowIndex;
+            var rcdId = dgv.Rows[rowIndex].Cells["ID"].Value.ToString().Trim();
+            if (dgv.Columns[e.ColumnIndex].Name == "rcdContent")
+            {
+                string details = string.Empty;
+                // Details is loaded from the database by ID rather than from the grid, so the text
+                // shown is the stored value, not a shortened grid cell.
+                var sql = "select Details from Records where ID='" + rcdId.Replace("'", "''") + "';";
+                DataSet ds = DataAccess.Query(sql);
+                if (ds.Tables[0].Rows.Count > 0)
+                {
+                    details = ds.Tables[0].Rows[0]["Details"].ToString().Trim();
+                    // No message box appears when the record is missing or its Details is empty
+                    // after trimming.
+                    if (details.Length > 0)
+                    {
+                        MessageBox.Show(details);
+                    }
+                }
+            }
+        }
+        #endregion
+    }
+}
