@@ -375,7 +375,6 @@ namespace RechargeCard
 			base.FormBorderStyle = FormBorderStyle.Fixed3D;
 			base.Icon = (Icon)resources.GetObject("$this.Icon");
 			base.MaximizeBox = false;
-			base.MdiChildrenMinimizedAnchorBottom = false;
 			base.MinimizeBox = false;
 			base.Name = "Manager";
 			this.Text = "充值管理";

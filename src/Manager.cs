@@ -10,6 +10,130 @@ namespace RechargeCard
     /// </summary>
     public partial class Manager : Form
     {
+        #region 登录
+        //数据绑定
+        private BindDataSource bds;
+
+        public Manager()
+        {
+            InitializeComponent();
+            bds = new BindDataSource(this);
+            //序列号
+            RegStr.Text = SystemState.regStr;
+            //初始界面
+            groupBoxLogin.Visible = true;
+            tabControlLoginOK.Visible = false;
+            buttonLoginOut.Visible = false;
+            panelReg.Visible = SystemState.reg != 1;
+            //查询默认
+            memScFlag.SelectedIndex = memScFlag.Items.IndexOf("禁用日期");
+            accScFlag.SelectedIndex = accScFlag.Items.IndexOf("禁用日期");
+            rcdScFlag.SelectedIndex = rcdScFlag.Items.IndexOf("禁用日期");
+            memPage.Text = "1";
+            accPage.Text = "1";
+            rcdPage.Text = "1";
+        }
+
+        /// <summary>
+        /// 登录：账号、密码（MD5）与 Admin 表核对，成功后按注册状态显示界面并加载数据
+        /// </summary>
+        private void buttonLogin_Click(object sender, EventArgs e)
+        {
+            string admin = textBoxLoginAdmin.Text.Trim();
+            string pwd = textBoxLoginPwd.Text.Trim();
+            if (admin.Length == 0 || pwd.Length == 0)
+            {
+                MessageBox.Show("请输入账号和密码！");
+                return;
+            }
+            DataSet ds = DataAccess.Query("select * from Admin where Admin=?;", admin);
+            if (ds.Tables[0].Rows.Count == 0)
+            {
+                ds.Dispose();
+                ds.Clear();
+                MessageBox.Show("账号不存在！");
+                return;
+            }
+            DataRow row = ds.Tables[0].Rows[0];
+            if (row["Pwd"].ToString().Trim() != ConfigHelper.md5(pwd))
+            {
+                ds.Dispose();
+                ds.Clear();
+                MessageBox.Show("密码错误！");
+                return;
+            }
+            //当前管理员
+            SystemState.adminId = row["ID"].ToString().Trim();
+            SystemState.adminLogin = row["Admin"].ToString().Trim();
+            SystemState.adminName = row["IsName"].ToString().Trim();
+            SystemState.adminPhone = row["Phone"].ToString().Trim();
+            SystemState.adminPwd = row["Pwd"].ToString().Trim();
+            SystemState.adminRank = row["IsRank"].ToString().Trim();
+            //个人信息
+            labelSysAdminId.Text = SystemState.adminId;
+            labelSysAdminLogin.Text = SystemState.adminLogin;
+            labelSysAdminName.Text = SystemState.adminName;
+            labelSysAdminPhone.Text = SystemState.adminPhone;
+            labelSysAdminRank.Text = SystemState.adminRank;
+            labelSysAdminAdd.Text = row["CreateTime"].ToString().Trim();
+            labelSysAdminEdit.Text = row["UpdateTime"].ToString().Trim();
+            ds.Dispose();
+            ds.Clear();
+            textBoxLoginPwd.Text = string.Empty;
+
+            switch (SystemState.reg)
+            {
+                case 0:
+                    tabControlLoginOK.Visible = false;
+                    groupBoxLogin.Visible = false;
+                    panelReg.Visible = true;
+                    buttonLoginOut.Visible = false;
+                    break;
+                case 1:
+                    tabControlLoginOK.Visible = true;
+                    groupBoxLogin.Visible = false;
+                    panelReg.Visible = false;
+                    buttonLoginOut.Visible = true;
+                    this.Controls.SetChildIndex(buttonLoginOut, 0);
+                    break;
+                default:
+                    tabControlLoginOK.Visible = true;
+                    groupBoxLogin.Visible = false;
+                    panelReg.Visible = true;
+                    buttonLoginOut.Visible = true;
+                    this.Controls.SetChildIndex(buttonLoginOut, 0);
+                    break;
+            }
+
+            //加载数据
+            sysRcgTotal();
+            admList();
+            bds.pageMemberList(0, 1);
+            bds.pageAccounts(0);
+            bds.pageRecords(0, 1);
+        }
+
+        /// <summary>
+        /// 退出：清空当前管理员，回到登录框
+        /// </summary>
+        private void buttonLoginOut_Click(object sender, EventArgs e)
+        {
+            SystemState.adminId = string.Empty;
+            SystemState.adminLogin = string.Empty;
+            SystemState.adminName = string.Empty;
+            SystemState.adminPhone = string.Empty;
+            SystemState.adminPwd = string.Empty;
+            SystemState.adminRank = string.Empty;
+            textBoxLoginAdmin.Text = string.Empty;
+            textBoxLoginPwd.Text = string.Empty;
+            tabControlLoginOK.SelectedTab = tabPageSystem;
+            tabControlLoginOK.Visible = false;
+            buttonLoginOut.Visible = false;
+            groupBoxLogin.Visible = true;
+            panelReg.Visible = SystemState.reg != 1;
+        }
+        #endregion
+
         #region 系统管理
         /// <summary>
         /// Every handler in this form first sets the visible panels from SystemState.reg. When reg
@@ -77,6 +201,97 @@ namespace RechargeCard
             }
 
             bds.pageMemberList(3, 1);
+        }
+
+        private void labelMemStart_Click(object sender, EventArgs e)
+        {
+            switch (SystemState.reg)
+            {
+                case 0:
+                    tabControlLoginOK.Visible = false;
+                    groupBoxLogin.Visible = false;
+                    panelReg.Visible = true;
+                    buttonLoginOut.Visible = false;
+                    break;
+                case 1:
+                    tabControlLoginOK.Visible = true;
+                    groupBoxLogin.Visible = false;
+                    panelReg.Visible = false;
+                    buttonLoginOut.Visible = true;
+                    this.Controls.SetChildIndex(buttonLoginOut, 0);
+                    break;
+                default:
+                    tabControlLoginOK.Visible = true;
+                    groupBoxLogin.Visible = false;
+                    panelReg.Visible = true;
+                    buttonLoginOut.Visible = true;
+                    this.Controls.SetChildIndex(buttonLoginOut, 0);
+                    break;
+            }
+
+            bds.pageMemberList(0, 1);
+        }
+
+        private void labelMemPrevious_Click(object sender, EventArgs e)
+        {
+            switch (SystemState.reg)
+            {
+                case 0:
+                    tabControlLoginOK.Visible = false;
+                    groupBoxLogin.Visible = false;
+                    panelReg.Visible = true;
+                    buttonLoginOut.Visible = false;
+                    break;
+                case 1:
+                    tabControlLoginOK.Visible = true;
+                    groupBoxLogin.Visible = false;
+                    panelReg.Visible = false;
+                    buttonLoginOut.Visible = true;
+                    this.Controls.SetChildIndex(buttonLoginOut, 0);
+                    break;
+                default:
+                    tabControlLoginOK.Visible = true;
+                    groupBoxLogin.Visible = false;
+                    panelReg.Visible = true;
+                    buttonLoginOut.Visible = true;
+                    this.Controls.SetChildIndex(buttonLoginOut, 0);
+                    break;
+            }
+
+            bds.pageMemberList(1, 1);
+        }
+
+        private void memBtn_Click(object sender, EventArgs e)
+        {
+            switch (SystemState.reg)
+            {
+                case 0:
+                    tabControlLoginOK.Visible = false;
+                    groupBoxLogin.Visible = false;
+                    panelReg.Visible = true;
+                    buttonLoginOut.Visible = false;
+                    break;
+                case 1:
+                    tabControlLoginOK.Visible = true;
+                    groupBoxLogin.Visible = false;
+                    panelReg.Visible = false;
+                    buttonLoginOut.Visible = true;
+                    this.Controls.SetChildIndex(buttonLoginOut, 0);
+                    break;
+                default:
+                    tabControlLoginOK.Visible = true;
+                    groupBoxLogin.Visible = false;
+                    panelReg.Visible = true;
+                    buttonLoginOut.Visible = true;
+                    this.Controls.SetChildIndex(buttonLoginOut, 0);
+                    break;
+            }
+
+            bds.pageMemberList(0, 1);
+        }
+
+        private void dataGridViewMember_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
+        {
         }
 
         /// <summary>
@@ -809,6 +1024,253 @@ namespace RechargeCard
                     }
                 }
             }
+        }
+        #endregion
+
+        #region 常用功能
+        private void buttonSysAdmEditPwd_Click(object sender, EventArgs e)
+        {
+            switch (SystemState.reg)
+            {
+                case 0:
+                    tabControlLoginOK.Visible = false;
+                    groupBoxLogin.Visible = false;
+                    panelReg.Visible = true;
+                    buttonLoginOut.Visible = false;
+                    break;
+                case 1:
+                    tabControlLoginOK.Visible = true;
+                    groupBoxLogin.Visible = false;
+                    panelReg.Visible = false;
+                    buttonLoginOut.Visible = true;
+                    this.Controls.SetChildIndex(buttonLoginOut, 0);
+                    break;
+                default:
+                    tabControlLoginOK.Visible = true;
+                    groupBoxLogin.Visible = false;
+                    panelReg.Visible = true;
+                    buttonLoginOut.Visible = true;
+                    this.Controls.SetChildIndex(buttonLoginOut, 0);
+                    break;
+            }
+
+        }
+
+        private void buttonSysMemAdd_Click(object sender, EventArgs e)
+        {
+            switch (SystemState.reg)
+            {
+                case 0:
+                    tabControlLoginOK.Visible = false;
+                    groupBoxLogin.Visible = false;
+                    panelReg.Visible = true;
+                    buttonLoginOut.Visible = false;
+                    break;
+                case 1:
+                    tabControlLoginOK.Visible = true;
+                    groupBoxLogin.Visible = false;
+                    panelReg.Visible = false;
+                    buttonLoginOut.Visible = true;
+                    this.Controls.SetChildIndex(buttonLoginOut, 0);
+                    break;
+                default:
+                    tabControlLoginOK.Visible = true;
+                    groupBoxLogin.Visible = false;
+                    panelReg.Visible = true;
+                    buttonLoginOut.Visible = true;
+                    this.Controls.SetChildIndex(buttonLoginOut, 0);
+                    break;
+            }
+
+        }
+
+        private void buttonSysMemSc_Click(object sender, EventArgs e)
+        {
+            switch (SystemState.reg)
+            {
+                case 0:
+                    tabControlLoginOK.Visible = false;
+                    groupBoxLogin.Visible = false;
+                    panelReg.Visible = true;
+                    buttonLoginOut.Visible = false;
+                    break;
+                case 1:
+                    tabControlLoginOK.Visible = true;
+                    groupBoxLogin.Visible = false;
+                    panelReg.Visible = false;
+                    buttonLoginOut.Visible = true;
+                    this.Controls.SetChildIndex(buttonLoginOut, 0);
+                    break;
+                default:
+                    tabControlLoginOK.Visible = true;
+                    groupBoxLogin.Visible = false;
+                    panelReg.Visible = true;
+                    buttonLoginOut.Visible = true;
+                    this.Controls.SetChildIndex(buttonLoginOut, 0);
+                    break;
+            }
+
+            bds.pageSystemMemberEdit(textBoxSysMemScPhone.Text.Trim());
+        }
+
+        private void buttonSysMemEdt_Click(object sender, EventArgs e)
+        {
+            switch (SystemState.reg)
+            {
+                case 0:
+                    tabControlLoginOK.Visible = false;
+                    groupBoxLogin.Visible = false;
+                    panelReg.Visible = true;
+                    buttonLoginOut.Visible = false;
+                    break;
+                case 1:
+                    tabControlLoginOK.Visible = true;
+                    groupBoxLogin.Visible = false;
+                    panelReg.Visible = false;
+                    buttonLoginOut.Visible = true;
+                    this.Controls.SetChildIndex(buttonLoginOut, 0);
+                    break;
+                default:
+                    tabControlLoginOK.Visible = true;
+                    groupBoxLogin.Visible = false;
+                    panelReg.Visible = true;
+                    buttonLoginOut.Visible = true;
+                    this.Controls.SetChildIndex(buttonLoginOut, 0);
+                    break;
+            }
+
+        }
+
+        private void buttonRecharge_Click(object sender, EventArgs e)
+        {
+            switch (SystemState.reg)
+            {
+                case 0:
+                    tabControlLoginOK.Visible = false;
+                    groupBoxLogin.Visible = false;
+                    panelReg.Visible = true;
+                    buttonLoginOut.Visible = false;
+                    break;
+                case 1:
+                    tabControlLoginOK.Visible = true;
+                    groupBoxLogin.Visible = false;
+                    panelReg.Visible = false;
+                    buttonLoginOut.Visible = true;
+                    this.Controls.SetChildIndex(buttonLoginOut, 0);
+                    break;
+                default:
+                    tabControlLoginOK.Visible = true;
+                    groupBoxLogin.Visible = false;
+                    panelReg.Visible = true;
+                    buttonLoginOut.Visible = true;
+                    this.Controls.SetChildIndex(buttonLoginOut, 0);
+                    break;
+            }
+
+        }
+
+        private void buttonSysScStartEnd_Click(object sender, EventArgs e)
+        {
+            switch (SystemState.reg)
+            {
+                case 0:
+                    tabControlLoginOK.Visible = false;
+                    groupBoxLogin.Visible = false;
+                    panelReg.Visible = true;
+                    buttonLoginOut.Visible = false;
+                    break;
+                case 1:
+                    tabControlLoginOK.Visible = true;
+                    groupBoxLogin.Visible = false;
+                    panelReg.Visible = false;
+                    buttonLoginOut.Visible = true;
+                    this.Controls.SetChildIndex(buttonLoginOut, 0);
+                    break;
+                default:
+                    tabControlLoginOK.Visible = true;
+                    groupBoxLogin.Visible = false;
+                    panelReg.Visible = true;
+                    buttonLoginOut.Visible = true;
+                    this.Controls.SetChildIndex(buttonLoginOut, 0);
+                    break;
+            }
+
+        }
+
+        /// <summary>
+        /// 系统充值、消费累计
+        /// </summary>
+        private void sysRcgTotal()
+        {
+        }
+        #endregion
+
+        #region 管理员
+        private void buttonAdmAdd_Click(object sender, EventArgs e)
+        {
+            switch (SystemState.reg)
+            {
+                case 0:
+                    tabControlLoginOK.Visible = false;
+                    groupBoxLogin.Visible = false;
+                    panelReg.Visible = true;
+                    buttonLoginOut.Visible = false;
+                    break;
+                case 1:
+                    tabControlLoginOK.Visible = true;
+                    groupBoxLogin.Visible = false;
+                    panelReg.Visible = false;
+                    buttonLoginOut.Visible = true;
+                    this.Controls.SetChildIndex(buttonLoginOut, 0);
+                    break;
+                default:
+                    tabControlLoginOK.Visible = true;
+                    groupBoxLogin.Visible = false;
+                    panelReg.Visible = true;
+                    buttonLoginOut.Visible = true;
+                    this.Controls.SetChildIndex(buttonLoginOut, 0);
+                    break;
+            }
+
+        }
+
+        private void buttonAdmEdt_Click(object sender, EventArgs e)
+        {
+            switch (SystemState.reg)
+            {
+                case 0:
+                    tabControlLoginOK.Visible = false;
+                    groupBoxLogin.Visible = false;
+                    panelReg.Visible = true;
+                    buttonLoginOut.Visible = false;
+                    break;
+                case 1:
+                    tabControlLoginOK.Visible = true;
+                    groupBoxLogin.Visible = false;
+                    panelReg.Visible = false;
+                    buttonLoginOut.Visible = true;
+                    this.Controls.SetChildIndex(buttonLoginOut, 0);
+                    break;
+                default:
+                    tabControlLoginOK.Visible = true;
+                    groupBoxLogin.Visible = false;
+                    panelReg.Visible = true;
+                    buttonLoginOut.Visible = true;
+                    this.Controls.SetChildIndex(buttonLoginOut, 0);
+                    break;
+            }
+
+        }
+
+        private void dataGridViewAdmin_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
+        {
+        }
+
+        /// <summary>
+        /// 管理员列表
+        /// </summary>
+        private void admList()
+        {
         }
         #endregion
     }
