@@ -16,6 +16,8 @@ namespace RechargeCard
 
         public Manager()
         {
+            //设计时的窗口字体（net48 默认字体不同，界面会被缩放）
+            Font = new Font("Microsoft YaHei UI", 9F);
             InitializeComponent();
             bds = new BindDataSource(this);
             //序列号
