@@ -1028,6 +1028,9 @@ namespace RechargeCard
         #endregion
 
         #region 常用功能
+        /// <summary>
+        /// 修改个人密码：原密码核对，新密码两次一致并符合规则
+        /// </summary>
         private void buttonSysAdmEditPwd_Click(object sender, EventArgs e)
         {
             switch (SystemState.reg)
@@ -1054,8 +1057,57 @@ namespace RechargeCard
                     break;
             }
 
+            var oldPwd = textBoxAdminOldPwd.Text.Trim();
+            var newPwd = textBoxAdminNewPwd.Text.Trim();
+            var newsPwd = textBoxAdminNewsPwd.Text.Trim();
+            if (oldPwd.Length == 0 || newPwd.Length == 0 || newsPwd.Length == 0)
+            {
+                MessageBox.Show("请输入原密码、新密码和确认密码！");
+                return;
+            }
+            if (ConfigHelper.md5(oldPwd) != SystemState.adminPwd)
+            {
+                MessageBox.Show("原密码错误！");
+                return;
+            }
+            if (newPwd != newsPwd)
+            {
+                MessageBox.Show("两次输入的新密码不一致！");
+                return;
+            }
+            //5-20个半角字符，英文、数字、特殊字符至少两种
+            if (!System.Text.RegularExpressions.Regex.IsMatch(newPwd, @"^(?![a-zA-Z]+$)(?![0-9]+$)(?![^a-zA-Z0-9]+$)[\x21-\x7e]{5,20}$"))
+            {
+                MessageBox.Show("密码必须是5-20个英文、数字、特殊字符其中两种的组合！");
+                return;
+            }
+            var cTime = DateTime.Now.ToString();
+            var pwd = ConfigHelper.md5(newPwd);
+            var data = DataAccess.ExecuteSql("update Admin set Pwd=?,UpdateTime=? where ID=?;", pwd, cTime, SystemState.adminId);
+            if (data > 0)
+            {
+                SystemState.adminPwd = pwd;
+                labelSysAdminEdit.Text = cTime;
+                textBoxAdminOldPwd.Text = string.Empty;
+                textBoxAdminNewPwd.Text = string.Empty;
+                textBoxAdminNewsPwd.Text = string.Empty;
+                //记录，不写密码
+                var wMyId = ConfigHelper.GetTimeStampMilliseconds(DateTime.Now).ToString() + ConfigHelper.rdStr(7, 0);
+                var details1 = "修改个人密码-ID: " + SystemState.adminId + ", 账号: " + SystemState.adminLogin;
+                DataAccess.ExecuteSql("insert into Records (ID,Class,AdminID,EditID,CreateTime,Details) values (?,?,?,?,?,?);", wMyId, "个人密码", SystemState.adminId, SystemState.adminId, cTime, details1);
+                admList();
+                bds.pageRecords(0, 1);
+                MessageBox.Show("修改密码成功！");
+            }
+            else
+            {
+                MessageBox.Show("修改密码出现未知错误！");
+            }
         }
 
+        /// <summary>
+        /// 新增客户：姓名、性别、手机必填，手机不能重复
+        /// </summary>
         private void buttonSysMemAdd_Click(object sender, EventArgs e)
         {
             switch (SystemState.reg)
@@ -1082,6 +1134,56 @@ namespace RechargeCard
                     break;
             }
 
+            var mIsName = textBoxSysMemAddName.Text.Trim();
+            var mSex = comboBoxSysMemAddSex.Text.Trim();
+            var mPhone = textBoxSysMemAddPhone.Text.Trim();
+            var mCard = textBoxSysMemAddCard.Text.Trim();
+            if (mIsName.Length == 0 || mSex.Length == 0 || mPhone.Length == 0)
+            {
+                MessageBox.Show("请输入姓名、性别和手机！");
+                return;
+            }
+            if (!System.Text.RegularExpressions.Regex.IsMatch(mIsName, @"^[\u4e00-\u9fa5a-zA-Z0-9_.,\-]+$"))
+            {
+                MessageBox.Show("姓名只能是中文、英文、数字和 _.,- ！");
+                return;
+            }
+            if (!System.Text.RegularExpressions.Regex.IsMatch(mPhone, "^[0-9]+$"))
+            {
+                MessageBox.Show("手机号必须都是半角数字！");
+                return;
+            }
+            DataSet ds = DataAccess.Query("select ID from Member where Phone=?;", mPhone);
+            if (ds.Tables[0].Rows.Count > 0)
+            {
+                ds.Dispose();
+                ds.Clear();
+                MessageBox.Show("手机号已存在！");
+                return;
+            }
+            ds.Dispose();
+            ds.Clear();
+            var cTime = DateTime.Now.ToString();
+            var mId = ConfigHelper.GetTimeStampMilliseconds(DateTime.Now).ToString() + ConfigHelper.rdStr(7, 0);
+            var data = DataAccess.ExecuteSql("insert into Member (ID,Card,IsName,Sex,Phone,Balance,Recharge,Buy,CreateTime,UpdateTime) values (?,?,?,?,?,0,0,0,?,?);", mId, mCard, mIsName, mSex, mPhone, cTime, cTime);
+            if (data > 0)
+            {
+                textBoxSysMemAddName.Text = string.Empty;
+                comboBoxSysMemAddSex.SelectedIndex = -1;
+                textBoxSysMemAddPhone.Text = string.Empty;
+                textBoxSysMemAddCard.Text = string.Empty;
+                //记录
+                var wMyId = ConfigHelper.GetTimeStampMilliseconds(DateTime.Now).ToString() + ConfigHelper.rdStr(7, 0);
+                var details1 = "新增-ID: " + mId + ", 姓名: " + mIsName + ", 性别: " + mSex + ", 手机: " + mPhone;
+                DataAccess.ExecuteSql("insert into Records (ID,Class,AdminID,EditID,CreateTime,Details) values (?,?,?,?,?,?);", wMyId, "新增客户", SystemState.adminId, mId, cTime, details1);
+                bds.pageMemberList(0, 1);
+                bds.pageRecords(0, 1);
+                MessageBox.Show("新增客户成功！");
+            }
+            else
+            {
+                MessageBox.Show("新增客户出现未知错误！");
+            }
         }
 
         private void buttonSysMemSc_Click(object sender, EventArgs e)
@@ -1113,6 +1215,9 @@ namespace RechargeCard
             bds.pageSystemMemberEdit(textBoxSysMemScPhone.Text.Trim());
         }
 
+        /// <summary>
+        /// 修改客户：先查询成功，姓名、性别、手机必填，手机不能和其他客户重复
+        /// </summary>
         private void buttonSysMemEdt_Click(object sender, EventArgs e)
         {
             switch (SystemState.reg)
@@ -1139,8 +1244,62 @@ namespace RechargeCard
                     break;
             }
 
+            var mId = labelSysMemEdtId.Text.Trim();
+            if (mId.Length == 0)
+            {
+                MessageBox.Show("请先用手机号查询客户！");
+                return;
+            }
+            var mIsName = textBoxSysMemEdtName.Text.Trim();
+            var mSex = comboBoxSysMemEdtSex.Text.Trim();
+            var mPhone = textBoxSysMemEdtPhone.Text.Trim();
+            if (mIsName.Length == 0 || mSex.Length == 0 || mPhone.Length == 0)
+            {
+                MessageBox.Show("请输入姓名、性别和手机！");
+                return;
+            }
+            if (!System.Text.RegularExpressions.Regex.IsMatch(mIsName, @"^[\u4e00-\u9fa5a-zA-Z0-9_.,\-]+$"))
+            {
+                MessageBox.Show("姓名只能是中文、英文、数字和 _.,- ！");
+                return;
+            }
+            if (!System.Text.RegularExpressions.Regex.IsMatch(mPhone, "^[0-9]+$"))
+            {
+                MessageBox.Show("手机号必须都是半角数字！");
+                return;
+            }
+            DataSet ds = DataAccess.Query("select ID from Member where Phone=? and ID<>?;", mPhone, mId);
+            if (ds.Tables[0].Rows.Count > 0)
+            {
+                ds.Dispose();
+                ds.Clear();
+                MessageBox.Show("手机号已存在！");
+                return;
+            }
+            ds.Dispose();
+            ds.Clear();
+            var cTime = DateTime.Now.ToString();
+            var data = DataAccess.ExecuteSql("update Member set IsName=?,Sex=?,Phone=?,UpdateTime=? where ID=?;", mIsName, mSex, mPhone, cTime, mId);
+            if (data > 0)
+            {
+                //记录，原值取自查询结果
+                var wMyId = ConfigHelper.GetTimeStampMilliseconds(DateTime.Now).ToString() + ConfigHelper.rdStr(7, 0);
+                var details1 = "修改-ID: " + mId + ", 姓名: " + labelSysMemEdtIsName.Text.Trim() + " -> " + mIsName + ", 性别: " + labelSysMemEdtIsSex.Text.Trim() + " -> " + mSex + ", 手机: " + labelSysMemEdtIsPhone.Text.Trim() + " -> " + mPhone;
+                DataAccess.ExecuteSql("insert into Records (ID,Class,AdminID,EditID,CreateTime,Details) values (?,?,?,?,?,?);", wMyId, "修改客户", SystemState.adminId, mId, cTime, details1);
+                bds.pageSystemMemberEdit(mPhone);
+                bds.pageMemberList(0, 1);
+                bds.pageRecords(0, 1);
+                MessageBox.Show("修改客户成功！");
+            }
+            else
+            {
+                MessageBox.Show("修改客户出现未知错误！");
+            }
         }
 
+        /// <summary>
+        /// 充值、消费：先查询成功，金额大于零，消费不能超过余额，写账目
+        /// </summary>
         private void buttonRecharge_Click(object sender, EventArgs e)
         {
             switch (SystemState.reg)
@@ -1167,8 +1326,70 @@ namespace RechargeCard
                     break;
             }
 
+            var mId = labelSysMemEdtId.Text.Trim();
+            if (mId.Length == 0)
+            {
+                MessageBox.Show("请先用手机号查询客户！");
+                return;
+            }
+            var rClass = comboBoxRechargeClass.Text.Trim();
+            if (rClass != "充值" && rClass != "消费")
+            {
+                MessageBox.Show("请选择类型！");
+                return;
+            }
+            //金额：半角数字，最多两位小数
+            var mAmount = textBoxRechargeAmount.Text.Trim();
+            if (!System.Text.RegularExpressions.Regex.IsMatch(mAmount, @"^[0-9]+(\.[0-9]{1,2})?$") || Convert.ToDouble(mAmount) <= 0)
+            {
+                MessageBox.Show("金额必须是大于零的数字，最多两位小数！");
+                return;
+            }
+            var amount = Convert.ToDouble(mAmount);
+            DataSet ds = DataAccess.Query("select Balance from Member where ID=?;", mId);
+            if (ds.Tables[0].Rows.Count == 0)
+            {
+                ds.Dispose();
+                ds.Clear();
+                MessageBox.Show("找不到客户！");
+                return;
+            }
+            var balance = Convert.ToDouble(ds.Tables[0].Rows[0]["Balance"].ToString());
+            ds.Dispose();
+            ds.Clear();
+            //充值加、消费减，余额保留两位小数
+            var mBalance = Math.Round(rClass == "充值" ? balance + amount : balance - amount, 2);
+            if (mBalance < 0)
+            {
+                MessageBox.Show("余额不足！");
+                return;
+            }
+            var data = rClass == "充值"
+                ? DataAccess.ExecuteSql("update Member set Balance=?,Recharge=Recharge+? where ID=?;", mBalance, amount, mId)
+                : DataAccess.ExecuteSql("update Member set Balance=?,Buy=Buy+? where ID=?;", mBalance, amount, mId);
+            if (data > 0)
+            {
+                //账目
+                var cTime = DateTime.Now.ToString();
+                var wMyId = ConfigHelper.GetTimeStampMilliseconds(DateTime.Now).ToString() + ConfigHelper.rdStr(7, 0);
+                DataAccess.ExecuteSql("insert into Accounts (ID,Class,MemberID,AdminID,Amount,Balance,Remark,CreateTime) values (?,?,?,?,?,?,?,?);", wMyId, rClass, mId, SystemState.adminId, amount, mBalance, textBoxRechargeRemark.Text.Trim(), cTime);
+                textBoxRechargeAmount.Text = string.Empty;
+                textBoxRechargeRemark.Text = string.Empty;
+                bds.pageSystemMemberEdit(labelEdtPhone.Text.Trim());
+                sysRcgTotal();
+                bds.pageMemberList(0, 1);
+                bds.pageAccounts(0);
+                MessageBox.Show(rClass + "成功！");
+            }
+            else
+            {
+                MessageBox.Show(rClass + "出现未知错误！");
+            }
         }
 
+        /// <summary>
+        /// 时段充值、消费累计，日期含首尾；普通管理员只查当天
+        /// </summary>
         private void buttonSysScStartEnd_Click(object sender, EventArgs e)
         {
             switch (SystemState.reg)
@@ -1195,13 +1416,54 @@ namespace RechargeCard
                     break;
             }
 
+            var start = dateTimePickerSysScStart.Value.Date;
+            var end = dateTimePickerSysScEnd.Value.Date;
+            if (SystemState.adminRank != "超级管理员")
+            {
+                start = DateTime.Today;
+                end = DateTime.Today;
+            }
+            DataSet ds = DataAccess.Query("select Class, sum(Amount) as Amount from Accounts where CreateTime>=? and CreateTime<? group by Class;", start, end.AddDays(1));
+            labelSysScRecharge.Text = ConfigHelper.moneys("0");
+            labelSysScBuy.Text = ConfigHelper.moneys("0");
+            foreach (DataRow row in ds.Tables[0].Rows)
+            {
+                if (row["Class"].ToString().Trim() == "充值")
+                {
+                    labelSysScRecharge.Text = ConfigHelper.moneys(row["Amount"].ToString());
+                }
+                else if (row["Class"].ToString().Trim() == "消费")
+                {
+                    labelSysScBuy.Text = ConfigHelper.moneys(row["Amount"].ToString());
+                }
+            }
+            ds.Dispose();
+            ds.Clear();
         }
 
         /// <summary>
-        /// 系统充值、消费累计
+        /// 系统充值、消费累计；普通管理员只统计当天
         /// </summary>
         private void sysRcgTotal()
         {
+            DataSet ds = SystemState.adminRank == "超级管理员"
+                ? DataAccess.Query("select Class, sum(Amount) as Amount from Accounts group by Class;")
+                : DataAccess.Query("select Class, sum(Amount) as Amount from Accounts where CreateTime>=? and CreateTime<? group by Class;", DateTime.Today, DateTime.Today.AddDays(1));
+            labelSysRcgRecharge.Text = ConfigHelper.moneys("0");
+            labelSysRcgBuy.Text = ConfigHelper.moneys("0");
+            foreach (DataRow row in ds.Tables[0].Rows)
+            {
+                if (row["Class"].ToString().Trim() == "充值")
+                {
+                    labelSysRcgRecharge.Text = ConfigHelper.moneys(row["Amount"].ToString());
+                }
+                else if (row["Class"].ToString().Trim() == "消费")
+                {
+                    labelSysRcgBuy.Text = ConfigHelper.moneys(row["Amount"].ToString());
+                }
+            }
+            ds.Dispose();
+            ds.Clear();
         }
         #endregion
 
