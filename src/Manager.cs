@@ -1425,18 +1425,18 @@ namespace RechargeCard
                 start = DateTime.Today;
                 end = DateTime.Today;
             }
-            DataSet ds = DataAccess.Query("select Class, sum(Amount) as Amount from Accounts where CreateTime>=? and CreateTime<? group by Class;", start, end.AddDays(1));
+            DataSet ds = DataAccess.Query("select Class, sum(Amount) as Total from Accounts where CreateTime>=? and CreateTime<? group by Class;", start, end.AddDays(1));
             labelSysScRecharge.Text = ConfigHelper.moneys("0");
             labelSysScBuy.Text = ConfigHelper.moneys("0");
             foreach (DataRow row in ds.Tables[0].Rows)
             {
                 if (row["Class"].ToString().Trim() == "充值")
                 {
-                    labelSysScRecharge.Text = ConfigHelper.moneys(row["Amount"].ToString());
+                    labelSysScRecharge.Text = ConfigHelper.moneys(row["Total"].ToString());
                 }
                 else if (row["Class"].ToString().Trim() == "消费")
                 {
-                    labelSysScBuy.Text = ConfigHelper.moneys(row["Amount"].ToString());
+                    labelSysScBuy.Text = ConfigHelper.moneys(row["Total"].ToString());
                 }
             }
             ds.Dispose();
@@ -1449,19 +1449,19 @@ namespace RechargeCard
         private void sysRcgTotal()
         {
             DataSet ds = SystemState.adminRank == "超级管理员"
-                ? DataAccess.Query("select Class, sum(Amount) as Amount from Accounts group by Class;")
-                : DataAccess.Query("select Class, sum(Amount) as Amount from Accounts where CreateTime>=? and CreateTime<? group by Class;", DateTime.Today, DateTime.Today.AddDays(1));
+                ? DataAccess.Query("select Class, sum(Amount) as Total from Accounts group by Class;")
+                : DataAccess.Query("select Class, sum(Amount) as Total from Accounts where CreateTime>=? and CreateTime<? group by Class;", DateTime.Today, DateTime.Today.AddDays(1));
             labelSysRcgRecharge.Text = ConfigHelper.moneys("0");
             labelSysRcgBuy.Text = ConfigHelper.moneys("0");
             foreach (DataRow row in ds.Tables[0].Rows)
             {
                 if (row["Class"].ToString().Trim() == "充值")
                 {
-                    labelSysRcgRecharge.Text = ConfigHelper.moneys(row["Amount"].ToString());
+                    labelSysRcgRecharge.Text = ConfigHelper.moneys(row["Total"].ToString());
                 }
                 else if (row["Class"].ToString().Trim() == "消费")
                 {
-                    labelSysRcgBuy.Text = ConfigHelper.moneys(row["Amount"].ToString());
+                    labelSysRcgBuy.Text = ConfigHelper.moneys(row["Total"].ToString());
                 }
             }
             ds.Dispose();
