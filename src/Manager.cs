@@ -1206,6 +1206,9 @@ namespace RechargeCard
         #endregion
 
         #region 管理员
+        /// <summary>
+        /// 新增管理员：仅超级管理员；账号、密码、权限必填，账号不能重复，密码存 MD5
+        /// </summary>
         private void buttonAdmAdd_Click(object sender, EventArgs e)
         {
             switch (SystemState.reg)
@@ -1232,8 +1235,80 @@ namespace RechargeCard
                     break;
             }
 
+            if (SystemState.adminRank != "超级管理员")
+            {
+                MessageBox.Show("您没有权限！");
+                return;
+            }
+            var aAdmin = textBoxAdmAddAdmin.Text.Trim();
+            var aPwd = textBoxAdmAddPwd.Text.Trim();
+            var aRank = comboBoxAdmAddRank.Text.Trim();
+            var aName = textBoxAdmAddName.Text.Trim();
+            var aPhone = textBoxAdmAddPhone.Text.Trim();
+            if (aAdmin.Length == 0 || aPwd.Length == 0 || aRank.Length == 0)
+            {
+                MessageBox.Show("请输入账号、密码和权限！");
+                return;
+            }
+            //账号: 5-10个英文、数字、下划线
+            if (!System.Text.RegularExpressions.Regex.IsMatch(aAdmin, @"^[a-zA-Z0-9_]{5,10}$"))
+            {
+                MessageBox.Show("账号格式错误！");
+                return;
+            }
+            //密码: 5-20个半角字符，英文、数字、特殊字符至少两种
+            if (!System.Text.RegularExpressions.Regex.IsMatch(aPwd, @"^(?![a-zA-Z]+$)(?![0-9]+$)(?![^a-zA-Z0-9]+$)[\x21-\x7e]{5,20}$"))
+            {
+                MessageBox.Show("密码格式错误！");
+                return;
+            }
+            DataSet ds = DataAccess.Query("select * from Admin where Admin=?;", aAdmin);
+            var aCount = ds.Tables[0].Rows.Count;
+            ds.Dispose();
+            ds.Clear();
+            if (aCount > 0)
+            {
+                MessageBox.Show("账号已存在！");
+                return;
+            }
+
+            var cTime = DateTime.Now.ToString();
+            var aId = ConfigHelper.GetTimeStampMilliseconds(DateTime.Now).ToString() + ConfigHelper.rdStr(7, 0);
+            var data = DataAccess.ExecuteSql("insert into Admin (ID,Admin,Pwd,IsName,Phone,IsRank,CreateTime,UpdateTime) values (?,?,?,?,?,?,?,?);",
+                aId, aAdmin, ConfigHelper.md5(aPwd), aName, aPhone, aRank, cTime, cTime);
+            if (data == 0)
+            {
+                MessageBox.Show("新增管理员出现未知错误！");
+                return;
+            }
+            textBoxAdmAddAdmin.Text = string.Empty;
+            textBoxAdmAddPwd.Text = string.Empty;
+            comboBoxAdmAddRank.SelectedIndex = -1;
+            textBoxAdmAddName.Text = string.Empty;
+            textBoxAdmAddPhone.Text = string.Empty;
+            admList();
+
+            //记录，不含密码
+            var details1 = "新增-ID: " + aId + ", 账号: " + aAdmin + ", 姓名: " + aName + ", 手机: " + aPhone + ", 权限: " + aRank;
+            var wMyId = ConfigHelper.GetTimeStampMilliseconds(DateTime.Now).ToString() + ConfigHelper.rdStr(7, 0);
+            DataAccess.ExecuteSql("insert into Records (ID,Class,AdminID,EditID,CreateTime,Details) values (?,'新增管理员',?,?,?,?);",
+                wMyId, SystemState.adminId, aId, cTime, details1);
+            //操作记录刷新
+            rcdClass.SelectedIndex = rcdClass.Items.IndexOf(string.Empty);
+            rcdAdmin.Text = string.Empty;
+            rcdTo.SelectedIndex = rcdTo.Items.IndexOf(string.Empty);
+            rcdToIs.Text = string.Empty;
+            rcdStart.Text = string.Empty;
+            rcdEnd.Text = string.Empty;
+            rcdScFlag.SelectedIndex = rcdScFlag.Items.IndexOf("禁用日期");
+            rcdPage.Text = "1";
+            bds.pageRecords(0, 1);
+            MessageBox.Show("新增管理员成功！");
         }
 
+        /// <summary>
+        /// 修改管理员：按账号；超级管理员可改任何人，普通管理员只改自己且不能改权限；密码为空不修改
+        /// </summary>
         private void buttonAdmEdt_Click(object sender, EventArgs e)
         {
             switch (SystemState.reg)
@@ -1260,17 +1335,134 @@ namespace RechargeCard
                     break;
             }
 
-        }
+            var aAdmin = textBoxAdmEdtAdmin.Text.Trim();
+            var aPwd = textBoxAdmEdtPwd.Text.Trim();
+            var aRank = comboBoxAdmEdtRank.Text.Trim();
+            var aName = textBoxAdmEdtName.Text.Trim();
+            var aPhone = textBoxAdmEdtPhone.Text.Trim();
+            if (aAdmin.Length == 0 || aRank.Length == 0)
+            {
+                MessageBox.Show("请输入账号和权限！");
+                return;
+            }
+            if (SystemState.adminRank != "超级管理员" && (aAdmin != SystemState.adminLogin || aRank != SystemState.adminRank))
+            {
+                MessageBox.Show("您没有权限！");
+                return;
+            }
+            if (aPwd.Length > 0 && !System.Text.RegularExpressions.Regex.IsMatch(aPwd, @"^(?![a-zA-Z]+$)(?![0-9]+$)(?![^a-zA-Z0-9]+$)[\x21-\x7e]{5,20}$"))
+            {
+                MessageBox.Show("密码格式错误！");
+                return;
+            }
+            DataSet ds = DataAccess.Query("select * from Admin where Admin=?;", aAdmin);
+            if (ds.Tables[0].Rows.Count != 1)
+            {
+                ds.Dispose();
+                ds.Clear();
+                MessageBox.Show("账号不存在！");
+                return;
+            }
+            DataRow row = ds.Tables[0].Rows[0];
+            var aId = row["ID"].ToString().Trim();
+            var oName = row["IsName"].ToString().Trim();
+            var oPhone = row["Phone"].ToString().Trim();
+            var oRank = row["IsRank"].ToString().Trim();
+            //密码为空不修改
+            var nPwd = aPwd.Length == 0 ? row["Pwd"].ToString().Trim() : ConfigHelper.md5(aPwd);
+            ds.Dispose();
+            ds.Clear();
 
-        private void dataGridViewAdmin_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
-        {
+            var cTime = DateTime.Now.ToString();
+            var data = DataAccess.ExecuteSql("update Admin set Pwd=?,IsName=?,Phone=?,IsRank=?,UpdateTime=? where ID=?;",
+                nPwd, aName, aPhone, aRank, cTime, aId);
+            if (data == 0)
+            {
+                MessageBox.Show("修改管理员出现未知错误！");
+                return;
+            }
+            //当前管理员
+            if (aId == SystemState.adminId)
+            {
+                SystemState.adminName = aName;
+                SystemState.adminPhone = aPhone;
+                SystemState.adminRank = aRank;
+                SystemState.adminPwd = nPwd;
+                labelSysAdminName.Text = aName;
+                labelSysAdminPhone.Text = aPhone;
+                labelSysAdminRank.Text = aRank;
+                labelSysAdminEdit.Text = cTime;
+            }
+            textBoxAdmEdtAdmin.Text = string.Empty;
+            textBoxAdmEdtPwd.Text = string.Empty;
+            comboBoxAdmEdtRank.SelectedIndex = -1;
+            textBoxAdmEdtName.Text = string.Empty;
+            textBoxAdmEdtPhone.Text = string.Empty;
+            labelAdmEdtId.Text = string.Empty;
+            admList();
+
+            //记录，原值 => 新值，不含密码
+            var details1 = "修改-ID: " + aId + ", 账号: " + aAdmin + ", 姓名: " + oName + " => " + aName + ", 手机: " + oPhone + " => " + aPhone
+                         + ", 权限: " + oRank + " => " + aRank + (aPwd.Length > 0 ? ", 密码: 已修改" : string.Empty);
+            var wMyId = ConfigHelper.GetTimeStampMilliseconds(DateTime.Now).ToString() + ConfigHelper.rdStr(7, 0);
+            DataAccess.ExecuteSql("insert into Records (ID,Class,AdminID,EditID,CreateTime,Details) values (?,'修改管理员',?,?,?,?);",
+                wMyId, SystemState.adminId, aId, cTime, details1);
+            //操作记录刷新
+            rcdClass.SelectedIndex = rcdClass.Items.IndexOf(string.Empty);
+            rcdAdmin.Text = string.Empty;
+            rcdTo.SelectedIndex = rcdTo.Items.IndexOf(string.Empty);
+            rcdToIs.Text = string.Empty;
+            rcdStart.Text = string.Empty;
+            rcdEnd.Text = string.Empty;
+            rcdScFlag.SelectedIndex = rcdScFlag.Items.IndexOf("禁用日期");
+            rcdPage.Text = "1";
+            bds.pageRecords(0, 1);
+            MessageBox.Show("修改管理员成功！");
         }
 
         /// <summary>
-        /// 管理员列表
+        /// 管理员列表颜色：账号、权限两列按权限，超级管理员红色，普通管理员蓝色
+        /// </summary>
+        private void dataGridViewAdmin_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
+        {
+            if (e.RowIndex < 0)
+            {
+                return;
+            }
+            DataGridView dgv = dataGridViewAdmin;
+            DataGridViewRow row = dgv.Rows[e.RowIndex];
+
+            try
+            {
+                if (e.ColumnIndex == 1 || e.ColumnIndex == 4)
+                {
+                    switch (row.Cells["权限"].Value.ToString().Trim())
+                    {
+                        case "超级管理员":
+                            e.CellStyle.ForeColor = Color.Red;
+                            break;
+                        case "普通管理员":
+                            e.CellStyle.ForeColor = Color.Blue;
+                            break;
+                    }
+                }
+            }
+            catch
+            {
+            }
+        }
+
+        /// <summary>
+        /// 管理员列表：超级管理员看全部，普通管理员只看自己，不显示密码
         /// </summary>
         private void admList()
         {
+            var sql = "select ID,Admin as 账号,IsName as 姓名,Phone as 手机,IsRank as 权限,CreateTime as 创建时间,UpdateTime as 修改时间 from Admin";
+            DataSet ds = SystemState.adminRank == "超级管理员"
+                ? DataAccess.Query(sql + " order by CreateTime;")
+                : DataAccess.Query(sql + " where ID=?;", SystemState.adminId);
+            dataGridViewAdmin.DataSource = ds.Tables[0];
+            dataGridViewAdmin.AutoResizeColumns();
         }
         #endregion
     }
