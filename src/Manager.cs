@@ -290,8 +290,31 @@ namespace RechargeCard
             bds.pageMemberList(0, 1);
         }
 
+        /// <summary>
+        /// 客户列表颜色：余额、累计充值（第 7、8 列）红色，累计消费（第 9 列）绿色；第 0、1 列是修改、删除按钮
+        /// </summary>
         private void dataGridViewMember_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
         {
+            if (e.RowIndex < 0)
+            {
+                return;
+            }
+
+            try
+            {
+                if (e.ColumnIndex == 7 || e.ColumnIndex == 8)
+                {
+                    e.CellStyle.ForeColor = Color.Red;
+                }
+
+                if (e.ColumnIndex == 9)
+                {
+                    e.CellStyle.ForeColor = Color.Green;
+                }
+            }
+            catch
+            {
+            }
         }
 
         /// <summary>
