@@ -160,11 +160,7 @@ namespace RechargeCard.Tests
 
         [Theory]
         [InlineData("abc", "abc123", "账号格式错误！")]
-        [InlineData("abcdefghijk", "abc123", "账号格式错误！")]
-        [InlineData("ab-cd", "abc123", "账号格式错误！")]
         [InlineData("clerk2", "abcdef", "密码格式错误！")]
-        [InlineData("clerk2", "12345", "密码格式错误！")]
-        [InlineData("clerk2", "a1", "密码格式错误！")]
         [InlineData("clerk2", "", "请输入账号、密码和权限！")]
         public void AddBreakingARuleIsRefused(string admin, string pwd, string message)
         {

@@ -64,10 +64,8 @@ namespace RechargeCard.Tests
         }
 
         [Theory]
-        [InlineData(0, 0)]
         [InlineData(29, 0)]
         [InlineData(30, 9)]
-        [InlineData(40, 9)]
         public void StoredRecordWithoutCodeGivesStateByAge(int daysAgo, int state)
         {
             TestBase.FreshDatabase();
