@@ -1749,7 +1749,6 @@ namespace RechargeCard
                 ? DataAccess.Query(sql + " order by CreateTime;")
                 : DataAccess.Query(sql + " where ID=?;", SystemState.adminId);
             dataGridViewAdmin.DataSource = ds.Tables[0];
-            dataGridViewAdmin.AutoResizeColumns();
         }
         #endregion
     }
