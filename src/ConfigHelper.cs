@@ -13,9 +13,9 @@ namespace RechargeCard
     static class ConfigHelper
     {
         /// <summary>
-        /// 模式，App.config 的 mode
+        /// 模式，固定为 release（dev 不读注册信息）
         /// </summary>
-        public static string modeOpt = ConfigurationManager.AppSettings["mode"] ?? string.Empty;
+        public static string modeOpt = "release";
 
         //随机
         private static readonly Random rd = new Random();
