@@ -1,7 +1,8 @@
 // Stand-in for the Microsoft Access engine (Jet/ACE OLE DB), which does not exist off Windows.
 // An ADO.NET provider factory that hands the program's Access SQL to SQLite through Mono.Data.Sqlite:
-// #...# date literals outside string literals become quoted text, date columns compare as dates
-// through the ACCESSDATE collation, and a missing database file is created from Schema.sql.
+// #...# date literals outside string literals are read as Access reads them (month/day/year or
+// year-month-day, whatever the regional settings) and become quoted text, date columns compare as
+// dates through the ACCESSDATE collation, and a missing database file is created from Schema.sql.
 using System;
 using System.Data;
 using System.Data.Common;
@@ -129,8 +130,15 @@ namespace AccessStub
         private readonly SqliteCommand inner = new SqliteCommand();
         private AccessStubConnection connection;
 
+        // The date literal forms Access reads, independent of the regional settings.
+        private static readonly string[] AccessDateFormats =
+        {
+            "M/d/yyyy", "M/d/yyyy H:mm:ss", "M/d/yyyy h:mm:ss tt", "yyyy-M-d", "yyyy-M-d H:mm:ss"
+        };
+
         /// <summary>
-        /// Turns each #...# outside a string literal into a quoted text literal.
+        /// Turns each #...# outside a string literal into a quoted text literal; a date Access
+        /// cannot read is refused, as Access refuses it.
         /// </summary>
         internal static string Translate(string sql)
         {
@@ -148,7 +156,13 @@ namespace AccessStub
                     int end = sql.IndexOf('#', i + 1);
                     if (end > i)
                     {
-                        sb.Append('\'').Append(sql, i + 1, end - i - 1).Append('\'');
+                        string text = sql.Substring(i + 1, end - i - 1);
+                        DateTime date;
+                        if (!DateTime.TryParseExact(text.Trim(), AccessDateFormats, CultureInfo.InvariantCulture, DateTimeStyles.None, out date))
+                        {
+                            throw new SqliteException("Syntax error in date in query expression '#" + text + "#'.");
+                        }
+                        sb.Append('\'').Append(date.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture)).Append('\'');
                         i = end;
                         continue;
                     }
