@@ -17,13 +17,12 @@ namespace RechargeCard
             DateTime currentTime = DateTime.Now;
             currentTime = currentTime.AddMonths(-6);
             currentTime = currentTime.AddDays(-1);
-            // The date part of the culture-formatted string is placed inside the # date literal of
-            // the delete queries.
-            string currentTimeStr = currentTime.ToString().Split(' ')[0];
-            string sql1 = "delete from Records where CreateTime<#" + currentTimeStr + "#;";
-            string sql2 = "delete from Accounts where CreateTime<#" + currentTimeStr + "#;";
-            int i = DataAccess.ExecuteSql(sql1);
-            int k = DataAccess.ExecuteSql(sql2);
+            // The date part goes to the delete queries as a parameter, whatever the regional date
+            // format.
+            string sql1 = "delete from Records where CreateTime<?;";
+            string sql2 = "delete from Accounts where CreateTime<?;";
+            int i = DataAccess.ExecuteSql(sql1, currentTime.Date);
+            int k = DataAccess.ExecuteSql(sql2, currentTime.Date);
             //注册
             RegistrationService.regInfo();
             //配置

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Windows.Forms;
 using Crypto;
 using Xunit;
@@ -8,46 +9,58 @@ namespace RechargeCard.Tests
     // J1, J18: the start; the registration record's branches
     public class StartTests
     {
-        [Fact]
-        public void MainPurgesOldRowsRegistersAndOpensTheLoginWindow()
+        // de-DE: a regional date format with dots, which an Access date literal cannot hold
+        [Theory]
+        [InlineData("en-US")]
+        [InlineData("de-DE")]
+        public void MainPurgesOldRowsRegistersAndOpensTheLoginWindow(string culture)
         {
-            TestBase.FreshDatabase();
-            string old = DateTime.Now.AddMonths(-6).AddDays(-3).ToString(), now = DateTime.Now.ToString();
-            foreach (var table in new[] { "Records", "Accounts" })
+            CultureInfo machine = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new CultureInfo(culture);
+            try
             {
-                DataAccess.ExecuteSql("insert into " + table + " (ID, CreateTime) values ('old', ?);", old);
-                DataAccess.ExecuteSql("insert into " + table + " (ID, CreateTime) values ('new', ?);", now);
-            }
-            bool login = false, reg = false;
-            string serial = null;
-            var timer = new Timer { Interval = 200 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms)
+                TestBase.FreshDatabase();
+                string old = DateTime.Now.AddMonths(-6).AddDays(-3).ToString(), now = DateTime.Now.ToString();
+                foreach (var table in new[] { "Records", "Accounts" })
                 {
-                    if (f is Manager)
-                    {
-                        login = f.Controls["groupBoxLogin"].Visible;
-                        reg = f.Controls["panelReg"].Visible;
-                        serial = f.Controls["panelReg"].Controls["RegStr"].Text;
-                        timer.Stop();
-                        f.Close();
-                        return;
-                    }
+                    DataAccess.ExecuteSql("insert into " + table + " (ID, CreateTime) values ('old', ?);", old);
+                    DataAccess.ExecuteSql("insert into " + table + " (ID, CreateTime) values ('new', ?);", now);
                 }
-            };
-            timer.Start();
-            typeof(Manager).Assembly.EntryPoint.Invoke(null, null);
+                bool login = false, reg = false;
+                string serial = null;
+                var timer = new Timer { Interval = 200 };
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms)
+                    {
+                        if (f is Manager)
+                        {
+                            login = f.Controls["groupBoxLogin"].Visible;
+                            reg = f.Controls["panelReg"].Visible;
+                            serial = f.Controls["panelReg"].Controls["RegStr"].Text;
+                            timer.Stop();
+                            f.Close();
+                            return;
+                        }
+                    }
+                };
+                timer.Start();
+                typeof(Manager).Assembly.EntryPoint.Invoke(null, null);
 
-            foreach (var table in new[] { "Records", "Accounts" })
-            {
-                Assert.Equal("new", DataAccess.Query("select ID from " + table + ";").Tables[0].Rows[0][0]);
-                Assert.Single(DataAccess.Query("select ID from " + table + ";").Tables[0].Rows);
+                foreach (var table in new[] { "Records", "Accounts" })
+                {
+                    Assert.Equal("new", DataAccess.Query("select ID from " + table + ";").Tables[0].Rows[0][0]);
+                    Assert.Single(DataAccess.Query("select ID from " + table + ";").Tables[0].Rows);
+                }
+                Assert.Equal(9, SystemState.reg);
+                Assert.True(login && reg);
+                Assert.Equal(SystemState.regStr, serial);
+                Assert.Matches("^[0-9A-F-]{36}$", serial);
             }
-            Assert.Equal(9, SystemState.reg);
-            Assert.True(login && reg);
-            Assert.Equal(SystemState.regStr, serial);
-            Assert.Matches("^[0-9A-F-]{36}$", serial);
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = machine;
+            }
         }
 
         [Fact]
