@@ -1748,6 +1748,7 @@ namespace RechargeCard
             DataSet ds = SystemState.adminRank == "超级管理员"
                 ? DataAccess.Query(sql + " order by CreateTime;")
                 : DataAccess.Query(sql + " where ID=?;", SystemState.adminId);
+            dataGridViewAdmin.AllowUserToAddRows = false;
             dataGridViewAdmin.DataSource = ds.Tables[0];
         }
         #endregion

@@ -69,6 +69,7 @@ namespace RechargeCard.Tests
             Login();
             Assert.Equal(new[] { "ID", "账号", "姓名", "手机", "权限", "创建时间", "修改时间" }, Grid().Columns.Cast<DataColumn>().Select(c => c.ColumnName));
             Assert.Equal(new object[] { "admin", "clerk1" }, new[] { Grid().Rows[0]["账号"], Grid().Rows[1]["账号"] });
+            Assert.Equal(2, Ctl<DataGridView>("dataGridViewAdmin").Rows.Count);
             Assert.Equal(Color.Red, Paint(0, 4));
             Assert.Equal(Color.Blue, Paint(1, 1));
 
