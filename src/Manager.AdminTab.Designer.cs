@@ -1,9 +1,6 @@
 using System;
-using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
-using System.Drawing.Drawing2D;
-using System.Security.Cryptography;
 using System.Windows.Forms;
 
 namespace RechargeCard

@@ -1,18 +1,15 @@
-using System;
-using System.Drawing;
 using System.Windows.Forms;
-using RechargeCard;
 
 namespace RechargeCard
 {
     public partial class Manager : Form
     {
 
-        #region <<<缩减界面设计代码>>>
+        #region Windows Form Designer generated code
 
 
         /// <summary>
-        /// 初始化界面细节
+        /// 客户列表、客户账户、操作记录页
         /// </summary>
         private void InitializeComponentPart3()
         {
