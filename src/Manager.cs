@@ -393,7 +393,6 @@ namespace RechargeCard
                                 // longer exists afterwards. The log entry below is built from
                                 // them.
                                 var mId = ds.Tables[0].Rows[0]["ID"].ToString();
-                                var mCard = ds.Tables[0].Rows[0]["Card"].ToString();
                                 var mIsName = ds.Tables[0].Rows[0]["IsName"].ToString();
                                 var mSex = ds.Tables[0].Rows[0]["Sex"].ToString();
                                 // The formatted amounts from ConfigHelper.moneys are only used in
@@ -489,7 +488,7 @@ namespace RechargeCard
                                     // CornflowerBlue.
                                     var wSql = "insert into Records (ID,Class,AdminID,EditID,CreateTime,Details) values"
                                              + " ('" + wMyId + "','删除客户','" + SystemState.adminId + "','" + mId.Replace("'", "''") + "','" + cTime + "','" + details1.Replace("'", "''") + "');";
-                                    var wData = DataAccess.ExecuteSql(wSql);
+                                    DataAccess.ExecuteSql(wSql);
 
                                     // The record filters are cleared and the page set to 1 before
                                     // reloading, so the new log entry can appear in an unfiltered

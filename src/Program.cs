@@ -20,8 +20,8 @@ namespace RechargeCard
             // format.
             string sql1 = "delete from Records where CreateTime<?;";
             string sql2 = "delete from Accounts where CreateTime<?;";
-            int i = DataAccess.ExecuteSql(sql1, currentTime.Date);
-            int k = DataAccess.ExecuteSql(sql2, currentTime.Date);
+            DataAccess.ExecuteSql(sql1, currentTime.Date);
+            DataAccess.ExecuteSql(sql2, currentTime.Date);
             //注册
             RegistrationService.regInfo();
             //配置
