@@ -8,7 +8,7 @@ using Xunit;
 
 namespace RechargeCard.Tests
 {
-    // J15, J16, J17: the 管理员列表 tab
+    // The 管理员列表 tab: the list, adding and editing an administrator
     public class AdminTests : TestBase
     {
         // an ordinary admin, clerk1 / clerk123

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace RechargeCard.Tests
 {
-    // J12, J13, J14: the member list, the accounts list and the operation log
+    // The member list, the accounts list and the operation log
     public class ListTests : TestBase
     {
         /// <summary>

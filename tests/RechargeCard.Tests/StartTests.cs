@@ -6,7 +6,7 @@ using Xunit;
 
 namespace RechargeCard.Tests
 {
-    // J1, J18: the start; the registration record's branches
+    // The start: the purge, the registration record's branches, the configuration step
     public class StartTests
     {
         // de-DE: a regional date format with dots, which an Access date literal cannot hold
@@ -95,7 +95,7 @@ namespace RechargeCard.Tests
         }
     }
 
-    // J2, J3, J4
+    // Activation, login and logout
     public class LoginTests : TestBase
     {
         [Fact]

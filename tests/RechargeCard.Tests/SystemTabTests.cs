@@ -5,7 +5,7 @@ using Xunit;
 
 namespace RechargeCard.Tests
 {
-    // J5-J11: the 常用功能 tab
+    // The 常用功能 tab
     public class SystemTabTests : TestBase
     {
         private void Pick(string combo, string item)
