@@ -9,7 +9,7 @@ namespace RechargeCard
 
 
         /// <summary>
-        /// 客户列表、客户账户、操作记录页
+        /// 客户列表、账目明细、操作记录页
         /// </summary>
         private void InitializeComponentPart3()
         {
